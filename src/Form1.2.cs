@@ -10,8 +10,6 @@ namespace TS11GST
 {
     public partial class Form1 : Form
     {
-        private System.ComponentModel.IContainer components = null;
-
         public bool ZjistujeZdaJePripojen = true;       //po ukonceni druheho okna vysledek true pokud jednotka pripojena nebo false pokud off line
         public bool restartovatPoZmeneJazyka = false;   //pokud je to true ukonci se aplikace a spusti se znovu
         public String Port = "COM1";                    //ukladany port - vybira se

@@ -9,148 +9,6 @@ namespace TS11GST
 {
     public partial class Form1 : Form
     {
-        private System.IO.Ports.SerialPort serialPort1;
-
-        private System.Windows.Forms.DateTimePicker konstT2a;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.DateTimePicker konstT2b;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.RadioButton radioButton1;
-        private System.Windows.Forms.DateTimePicker konstT1a;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.DateTimePicker konstT1b;
-        private System.Windows.Forms.TextBox konst010;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label17;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.TextBox konst008;
-        private System.Windows.Forms.Label label14;
-        private System.Windows.Forms.TextBox konst009;
-        private System.Windows.Forms.Label label19;
-        private System.Windows.Forms.NumericUpDown konstTE1;
-        private System.Windows.Forms.RadioButton radioButton4;
-        private System.Windows.Forms.MaskedTextBox konstPINkod;
-        private System.Windows.Forms.ComboBox konstPort;
-        private System.Windows.Forms.Label label37;
-        private System.Windows.Forms.NumericUpDown konstTE3;
-        private System.Windows.Forms.Label label36;
-        private System.Windows.Forms.Label label35;
-        private System.Windows.Forms.DateTimePicker konstT03;
-        private System.Windows.Forms.Label label45;
-        private System.Windows.Forms.RadioButton radioButton13;
-        private System.Windows.Forms.RadioButton radioButton12;
-        private System.Windows.Forms.RadioButton radioButton11;
-        private System.Windows.Forms.RadioButton radioButton10;
-        private System.Windows.Forms.RadioButton radioButton14;
-        private System.Windows.Forms.RadioButton radioButton15;
-        private System.Windows.Forms.RadioButton radioButton16;
-        private System.Windows.Forms.RadioButton radioButton17;
-        private System.Windows.Forms.TextBox konst013;
-        private System.Windows.Forms.RadioButton radioButton18;
-        private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.TextBox konst011;
-        private System.Windows.Forms.TextBox konst012;
-        private System.Windows.Forms.Label label48;
-        private System.Windows.Forms.NumericUpDown konstTE5;
-        private System.Windows.Forms.Label label47;
-        private System.Windows.Forms.RadioButton radioButton21;
-        private System.Windows.Forms.RadioButton radioButton20;
-        private System.Windows.Forms.RadioButton radioButton19;
-        private System.Windows.Forms.RadioButton radioButton9;
-        private System.Windows.Forms.RadioButton radioButton22;
-        private System.Windows.Forms.RadioButton radioButton23;
-        private System.Windows.Forms.RadioButton radioButton24;
-        private System.Windows.Forms.Label label53;
-        private System.Windows.Forms.MaskedTextBox konstTC4;
-        private System.Windows.Forms.Label label28;
-        private System.Windows.Forms.MaskedTextBox konstTC3;
-        private System.Windows.Forms.Label label27;
-        private System.Windows.Forms.MaskedTextBox konstTC2;
-        private System.Windows.Forms.Label label26;
-        private System.Windows.Forms.MaskedTextBox konstTC1;
-        private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.TextBox konst001;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.TextBox konst000;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.RadioButton radioButton3;
-        private System.Windows.Forms.TextBox konst017;
-        private System.Windows.Forms.TextBox konst016;
-        private System.Windows.Forms.Label label38;
-        private System.Windows.Forms.Label label39;
-        private System.Windows.Forms.TextBox konst003;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.TextBox konst002;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.NumericUpDown konstTE6;
-        private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.TextBox konst019;
-        private System.Windows.Forms.Label label43;
-        private System.Windows.Forms.TextBox konst018;
-        private System.Windows.Forms.Label label44;
-        private System.Windows.Forms.Label label40;
-        private System.Windows.Forms.NumericUpDown konstTE4;
-        private System.Windows.Forms.Label label41;
-        private System.Windows.Forms.Label label42;
-        private System.Windows.Forms.Label label20;
-        private System.Windows.Forms.NumericUpDown konstTE2;
-        private System.Windows.Forms.TextBox konst007;
-        private System.Windows.Forms.Label label22;
-        private System.Windows.Forms.TextBox konst006;
-        private System.Windows.Forms.Label label24;
-        private System.Windows.Forms.MaskedTextBox konstTC8;
-        private System.Windows.Forms.Label label29;
-        private System.Windows.Forms.MaskedTextBox konstTC7;
-        private System.Windows.Forms.Label label30;
-        private System.Windows.Forms.MaskedTextBox konstTC6;
-        private System.Windows.Forms.Label label31;
-        private System.Windows.Forms.MaskedTextBox konstTC5;
-        private System.Windows.Forms.Label label32;
-        private System.Windows.Forms.TextBox konst005;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.TextBox konst004;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.RadioButton radioButton5;
-        private System.Windows.Forms.Label label93;
-        private System.Windows.Forms.Label label92;
-        private System.Windows.Forms.Label label91;
-        private System.Windows.Forms.Label label94;
-        private System.Windows.Forms.Label label95;
-        private System.Windows.Forms.Label label96;
-        private System.Windows.Forms.RadioButton radioButton7;
-        private System.Windows.Forms.ComboBox konstJazyk;
-        private System.Windows.Forms.TextBox konst020;
-        private System.Windows.Forms.Label label101;
-        private System.Windows.Forms.TextBox konst021;
-        private System.Windows.Forms.Label label103;
-        private System.Windows.Forms.MaskedTextBox konstTC3b;
-        private System.Windows.Forms.Label label105;
-        private System.Windows.Forms.MaskedTextBox konstTC1b;
-        private System.Windows.Forms.Label label104;
-        private System.Windows.Forms.MaskedTextBox konstTC7b;
-        private System.Windows.Forms.Label label106;
-        private System.Windows.Forms.MaskedTextBox konstTC5b;
-        private System.Windows.Forms.Label label107;
-        private System.Windows.Forms.RadioButton radioButton37;
-        private System.Windows.Forms.RadioButton radioButton38;
-        private System.Windows.Forms.RadioButton radioButton39;
-        private System.Windows.Forms.RadioButton radioButton40;
-        private System.Windows.Forms.RadioButton radioButton41;
-        private System.Windows.Forms.RadioButton radioButton42;
-        private System.Windows.Forms.RadioButton radioButton43;
-        private System.Windows.Forms.RadioButton radioButton44;
-        private System.Windows.Forms.RadioButton radioButton45;
-        private System.Windows.Forms.RadioButton radioButton46;
-        private System.Windows.Forms.Label label109;
-        private System.Windows.Forms.Label label108;
-        private System.Windows.Forms.CheckBox cbTrvale2;
-        private System.Windows.Forms.CheckBox cbTrvale1;
-        public string nazevPortuFTDI;
-        private FTDI myFtdiDevice;
-
         private void radioButton1_CheckedChanged(object sender, EventArgs e)
         {
             konstT1a.Enabled = radioButton1.Checked || JeZasuvka;
@@ -662,6 +520,7 @@ namespace TS11GST
                 case 1: s = "P"; break;
                 case 2: s = "A"; break;
                 case 3: s = "G"; break;
+                case 4: s = "R"; break;
                 default: s = "C"; break;
             }
             // The code is stored before ZmenaJazyka runs, because ZmenaJazyka reads it back
@@ -723,13 +582,6 @@ namespace TS11GST
                     ((TextBox)(sender)).Text = "";
             UlozHodnotuKonstanty(((TextBox)(sender)).Tag.ToString(), ((TextBox)(sender)).Text);
         }
-
-        /// <summary>
-        /// This flag is static and is read only inside the change handlers. It must be set before
-        /// those handlers first run for the enable states to reflect it.
-        /// </summary>
-        public static bool JeZasuvka;
-        public static System.Resources.ResourceManager LocRM; 
 
         private void cbTrvale1_CheckedChanged(object sender, EventArgs e)
         {

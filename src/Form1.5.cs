@@ -7,7 +7,6 @@ using System.Resources;
 using System.Windows.Forms;
 
 using FTD2XX_NET;
-using TS11GS;
 
 using EBLIBRARY;
 

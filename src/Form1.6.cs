@@ -251,11 +251,12 @@ namespace TS11GST
         public static int PocetKonstant = 77;
         public static bool PokracovatPriChybe = false;
         /// <summary>
-        /// This is the parent folder of UserAppDataPath with a trailing backslash. UserAppDataPath
-        /// ends in a version folder, so dropping it (...\A\B\&lt;version&gt; to ...\A\B\) keeps one
-        /// settings location across program versions.
+        /// This is the parent folder of UserAppDataPath with a trailing directory separator (a
+        /// backslash on Windows, '/' under Mono). UserAppDataPath ends in a version folder, so
+        /// dropping it (...\A\B\&lt;version&gt; to ...\A\B\) keeps one settings location across
+        /// program versions.
         /// </summary>
-        public static string CestaNastaveni = Application.UserAppDataPath.Substring(0, Application.UserAppDataPath.LastIndexOf('\\')) + '\\';
+        public static string CestaNastaveni = Application.UserAppDataPath.Substring(0, Application.UserAppDataPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar)) + System.IO.Path.DirectorySeparatorChar;
         /// <summary>
         /// Uses the same base name as the Retezce class, so msg keys resolve from that table for
         /// the current UI culture. An unknown key returns null.
