@@ -601,6 +601,11 @@ namespace TS11GST
             0,
             0,
             -2147483648});
+            this.konstTE5.Value = new decimal(new int[] {
+            20,
+            0,
+            0,
+            0});
             this.konstTE5.Location = new System.Drawing.Point(160, 0);
             this.konstTE5.Name = "konstTE5";
             this.konstTE5.Size = new System.Drawing.Size(70, 20);
@@ -635,6 +640,11 @@ namespace TS11GST
             0,
             0,
             -2147483648});
+            this.konstTE3.Value = new decimal(new int[] {
+            3,
+            0,
+            0,
+            0});
             this.konstTE3.Location = new System.Drawing.Point(160, 25);
             this.konstTE3.Name = "konstTE3";
             this.konstTE3.Size = new System.Drawing.Size(70, 20);
@@ -669,6 +679,11 @@ namespace TS11GST
             0,
             0,
             -2147483648});
+            this.konstTE1.Value = new decimal(new int[] {
+            30,
+            0,
+            0,
+            0});
             this.konstTE1.Location = new System.Drawing.Point(160, 50);
             this.konstTE1.Name = "konstTE1";
             this.konstTE1.Size = new System.Drawing.Size(70, 20);
@@ -1004,6 +1019,11 @@ namespace TS11GST
             0,
             0,
             -2147483648});
+            this.konstTE6.Value = new decimal(new int[] {
+            20,
+            0,
+            0,
+            0});
             this.konstTE6.Location = new System.Drawing.Point(160, 0);
             this.konstTE6.Name = "konstTE6";
             this.konstTE6.Size = new System.Drawing.Size(70, 20);
@@ -1038,6 +1058,11 @@ namespace TS11GST
             0,
             0,
             -2147483648});
+            this.konstTE4.Value = new decimal(new int[] {
+            3,
+            0,
+            0,
+            0});
             this.konstTE4.Location = new System.Drawing.Point(160, 25);
             this.konstTE4.Name = "konstTE4";
             this.konstTE4.Size = new System.Drawing.Size(70, 20);
@@ -1072,6 +1097,11 @@ namespace TS11GST
             0,
             0,
             -2147483648});
+            this.konstTE2.Value = new decimal(new int[] {
+            30,
+            0,
+            0,
+            0});
             this.konstTE2.Location = new System.Drawing.Point(160, 50);
             this.konstTE2.Name = "konstTE2";
             this.konstTE2.Size = new System.Drawing.Size(70, 20);
@@ -1280,6 +1310,7 @@ namespace TS11GST
             this.konstT1a.CustomFormat = "mm:ss";
             this.konstT1a.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.konstT1a.ShowUpDown = true;
+            this.konstT1a.Value = new System.DateTime(2000, 1, 1, 0, 0, 1, 0);
             this.konstT1a.Location = new System.Drawing.Point(190, 28);
             this.konstT1a.Name = "konstT1a";
             this.konstT1a.Size = new System.Drawing.Size(80, 20);
@@ -1462,6 +1493,7 @@ namespace TS11GST
             this.konstT1b.CustomFormat = "HH:mm:ss";
             this.konstT1b.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.konstT1b.ShowUpDown = true;
+            this.konstT1b.Value = new System.DateTime(2000, 1, 1, 0, 0, 1, 0);
             this.konstT1b.Location = new System.Drawing.Point(190, 153);
             this.konstT1b.Name = "konstT1b";
             this.konstT1b.Size = new System.Drawing.Size(80, 20);
@@ -1592,6 +1624,7 @@ namespace TS11GST
             this.konstT03.CustomFormat = "mm:ss";
             this.konstT03.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.konstT03.ShowUpDown = true;
+            this.konstT03.Value = new System.DateTime(2000, 1, 1, 0, 0, 0, 0);
             this.konstT03.Location = new System.Drawing.Point(190, 28);
             this.konstT03.Name = "konstT03";
             this.konstT03.Size = new System.Drawing.Size(80, 20);
@@ -1611,6 +1644,7 @@ namespace TS11GST
             this.konstT2a.CustomFormat = "mm:ss";
             this.konstT2a.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.konstT2a.ShowUpDown = true;
+            this.konstT2a.Value = new System.DateTime(2000, 1, 1, 0, 0, 1, 0);
             this.konstT2a.Location = new System.Drawing.Point(520, 28);
             this.konstT2a.Name = "konstT2a";
             this.konstT2a.Size = new System.Drawing.Size(80, 20);
@@ -1793,6 +1827,7 @@ namespace TS11GST
             this.konstT2b.CustomFormat = "HH:mm:ss";
             this.konstT2b.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.konstT2b.ShowUpDown = true;
+            this.konstT2b.Value = new System.DateTime(2000, 1, 1, 0, 0, 1, 0);
             this.konstT2b.Location = new System.Drawing.Point(190, 153);
             this.konstT2b.Name = "konstT2b";
             this.konstT2b.Size = new System.Drawing.Size(80, 20);
