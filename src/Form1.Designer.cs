@@ -1282,6 +1282,7 @@ namespace TS11GST
             this.radioButton1.Location = new System.Drawing.Point(0, 2);
             this.radioButton1.Name = "radioButton1";
             this.radioButton1.Text = "Seriové připojení";
+            this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
             // 
             // radioButton2
             // 
@@ -1596,6 +1597,7 @@ namespace TS11GST
             this.radioButton7.Location = new System.Drawing.Point(0, 2);
             this.radioButton7.Name = "radioButton7";
             this.radioButton7.Text = "Seriové připojení";
+            this.radioButton7.CheckedChanged += new System.EventHandler(this.radioButton7_CheckedChanged);
             // 
             // radioButton8
             // 
