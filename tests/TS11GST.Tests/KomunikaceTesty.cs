@@ -21,7 +21,7 @@ namespace TS11GST.Tests
 
         static string Stav(Form1 f)
         {
-            return Pole<StatusStrip>(f, "statusStrip1").Items["tslKomunikace"].Text;
+            return Pole<ToolStripStatusLabel>(f, "tslKomunikace").Text;
         }
 
         [Fact]

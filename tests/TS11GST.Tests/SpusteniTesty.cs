@@ -37,7 +37,7 @@ namespace TS11GST.Tests
         }
 
         [Fact]
-        public void BezSouboruNastaveniSeZeptaNaJazykAUlozijej()
+        public void BezSouboruNastaveniSeZeptaNaJazykAUloziJej()
         {
             Nastaveni();
             Form1 f = null;
