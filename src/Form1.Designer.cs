@@ -466,6 +466,7 @@ namespace TS11GST
             // label7
             // 
             this.label7.AutoSize = true;
+            this.label7.Enabled = false;
             this.label7.Location = new System.Drawing.Point(0, 3);
             this.label7.Name = "label7";
             this.label7.Text = "Snímače komerční";
@@ -473,6 +474,7 @@ namespace TS11GST
             // konst000
             // 
             this.konst000.MaxLength = 15;
+            this.konst000.Enabled = false;
             this.konst000.Location = new System.Drawing.Point(130, 0);
             this.konst000.Name = "konst000";
             this.konst000.Size = new System.Drawing.Size(130, 20);
@@ -482,6 +484,7 @@ namespace TS11GST
             // label8
             // 
             this.label8.AutoSize = true;
+            this.label8.Enabled = false;
             this.label8.Location = new System.Drawing.Point(0, 28);
             this.label8.Name = "label8";
             this.label8.Text = "Snímače bojler";
@@ -489,6 +492,7 @@ namespace TS11GST
             // konst001
             // 
             this.konst001.MaxLength = 15;
+            this.konst001.Enabled = false;
             this.konst001.Location = new System.Drawing.Point(130, 25);
             this.konst001.Name = "konst001";
             this.konst001.Size = new System.Drawing.Size(130, 20);
@@ -498,6 +502,7 @@ namespace TS11GST
             // label25
             // 
             this.label25.AutoSize = true;
+            this.label25.Enabled = false;
             this.label25.Location = new System.Drawing.Point(0, 53);
             this.label25.Name = "label25";
             this.label25.Text = "Hsyt+";
@@ -505,6 +510,7 @@ namespace TS11GST
             // konstTC1
             // 
             this.konstTC1.Mask = "999999999999999";
+            this.konstTC1.Enabled = false;
             this.konstTC1.Location = new System.Drawing.Point(130, 50);
             this.konstTC1.Name = "konstTC1";
             this.konstTC1.Size = new System.Drawing.Size(130, 20);
@@ -515,6 +521,7 @@ namespace TS11GST
             // label26
             // 
             this.label26.AutoSize = true;
+            this.label26.Enabled = false;
             this.label26.Location = new System.Drawing.Point(0, 78);
             this.label26.Name = "label26";
             this.label26.Text = "Hsyt-";
@@ -522,6 +529,7 @@ namespace TS11GST
             // konstTC2
             // 
             this.konstTC2.Mask = "999999999999999";
+            this.konstTC2.Enabled = false;
             this.konstTC2.Location = new System.Drawing.Point(130, 75);
             this.konstTC2.Name = "konstTC2";
             this.konstTC2.Size = new System.Drawing.Size(130, 20);
@@ -532,6 +540,7 @@ namespace TS11GST
             // label27
             // 
             this.label27.AutoSize = true;
+            this.label27.Enabled = false;
             this.label27.Location = new System.Drawing.Point(0, 103);
             this.label27.Name = "label27";
             this.label27.Text = "Lsyt+";
@@ -539,6 +548,7 @@ namespace TS11GST
             // konstTC3
             // 
             this.konstTC3.Mask = "999999999999999";
+            this.konstTC3.Enabled = false;
             this.konstTC3.Location = new System.Drawing.Point(130, 100);
             this.konstTC3.Name = "konstTC3";
             this.konstTC3.Size = new System.Drawing.Size(130, 20);
@@ -549,6 +559,7 @@ namespace TS11GST
             // label28
             // 
             this.label28.AutoSize = true;
+            this.label28.Enabled = false;
             this.label28.Location = new System.Drawing.Point(0, 128);
             this.label28.Name = "label28";
             this.label28.Text = "Lsyt-";
@@ -556,6 +567,7 @@ namespace TS11GST
             // konstTC4
             // 
             this.konstTC4.Mask = "999999999999999";
+            this.konstTC4.Enabled = false;
             this.konstTC4.Location = new System.Drawing.Point(130, 125);
             this.konstTC4.Name = "konstTC4";
             this.konstTC4.Size = new System.Drawing.Size(130, 20);
@@ -884,6 +896,7 @@ namespace TS11GST
             // label6
             // 
             this.label6.AutoSize = true;
+            this.label6.Enabled = false;
             this.label6.Location = new System.Drawing.Point(0, 3);
             this.label6.Name = "label6";
             this.label6.Text = "Snímače KKC";
@@ -891,6 +904,7 @@ namespace TS11GST
             // konst004
             // 
             this.konst004.MaxLength = 15;
+            this.konst004.Enabled = false;
             this.konst004.Location = new System.Drawing.Point(130, 0);
             this.konst004.Name = "konst004";
             this.konst004.Size = new System.Drawing.Size(130, 20);
@@ -900,6 +914,7 @@ namespace TS11GST
             // label5
             // 
             this.label5.AutoSize = true;
+            this.label5.Enabled = false;
             this.label5.Location = new System.Drawing.Point(0, 28);
             this.label5.Name = "label5";
             this.label5.Text = "Snímače bojler";
@@ -907,6 +922,7 @@ namespace TS11GST
             // konst005
             // 
             this.konst005.MaxLength = 15;
+            this.konst005.Enabled = false;
             this.konst005.Location = new System.Drawing.Point(130, 25);
             this.konst005.Name = "konst005";
             this.konst005.Size = new System.Drawing.Size(130, 20);
@@ -916,6 +932,7 @@ namespace TS11GST
             // label32
             // 
             this.label32.AutoSize = true;
+            this.label32.Enabled = false;
             this.label32.Location = new System.Drawing.Point(0, 53);
             this.label32.Name = "label32";
             this.label32.Text = "Hsyt+";
@@ -923,6 +940,7 @@ namespace TS11GST
             // konstTC5
             // 
             this.konstTC5.Mask = "999999999999999";
+            this.konstTC5.Enabled = false;
             this.konstTC5.Location = new System.Drawing.Point(130, 50);
             this.konstTC5.Name = "konstTC5";
             this.konstTC5.Size = new System.Drawing.Size(130, 20);
@@ -933,6 +951,7 @@ namespace TS11GST
             // label31
             // 
             this.label31.AutoSize = true;
+            this.label31.Enabled = false;
             this.label31.Location = new System.Drawing.Point(0, 78);
             this.label31.Name = "label31";
             this.label31.Text = "Hsyt-";
@@ -940,6 +959,7 @@ namespace TS11GST
             // konstTC6
             // 
             this.konstTC6.Mask = "999999999999999";
+            this.konstTC6.Enabled = false;
             this.konstTC6.Location = new System.Drawing.Point(130, 75);
             this.konstTC6.Name = "konstTC6";
             this.konstTC6.Size = new System.Drawing.Size(130, 20);
@@ -950,6 +970,7 @@ namespace TS11GST
             // label30
             // 
             this.label30.AutoSize = true;
+            this.label30.Enabled = false;
             this.label30.Location = new System.Drawing.Point(0, 103);
             this.label30.Name = "label30";
             this.label30.Text = "Lsyt+";
@@ -957,6 +978,7 @@ namespace TS11GST
             // konstTC7
             // 
             this.konstTC7.Mask = "999999999999999";
+            this.konstTC7.Enabled = false;
             this.konstTC7.Location = new System.Drawing.Point(130, 100);
             this.konstTC7.Name = "konstTC7";
             this.konstTC7.Size = new System.Drawing.Size(130, 20);
@@ -967,6 +989,7 @@ namespace TS11GST
             // label29
             // 
             this.label29.AutoSize = true;
+            this.label29.Enabled = false;
             this.label29.Location = new System.Drawing.Point(0, 128);
             this.label29.Name = "label29";
             this.label29.Text = "Lsyt-";
@@ -974,6 +997,7 @@ namespace TS11GST
             // konstTC8
             // 
             this.konstTC8.Mask = "999999999999999";
+            this.konstTC8.Enabled = false;
             this.konstTC8.Location = new System.Drawing.Point(130, 125);
             this.konstTC8.Name = "konstTC8";
             this.konstTC8.Size = new System.Drawing.Size(130, 20);

@@ -18,7 +18,7 @@ namespace TS11GST.Tests
             Form1 f = null;
             var dialogy = Dialogy(() =>
             {
-                Nastaveni("COM12", "FMW13.02", "PIN1234", "TE135", "T1B5415", "GA1420123456789", "000Ahoj", "JAZA");
+                Nastaveni("COM12", "FMW13.02", "PIN1234", "TE135", "T1B5415", "GA1420123456789", "000Ahoj", "JAZA", "VS11");
                 f = Zobraz(new Form1());
             });
             using (f)
@@ -31,6 +31,8 @@ namespace TS11GST.Tests
                 Assert.Equal(new TimeSpan(1, 30, 15), Pole<DateTimePicker>(f, "konstT1b").Value.TimeOfDay);
                 Assert.Equal("420123456789", Pole<MaskedTextBox>(f, "konstGSMa1").Text);
                 Assert.Equal("Ahoj", Pole<TextBox>(f, "konst000").Text);
+                Assert.False(Pole<TextBox>(f, "konst000").Enabled);
+                Assert.True(Pole<NumericUpDown>(f, "konstTE1").Enabled);
                 Assert.Equal(2, Pole<ComboBox>(f, "konstJazyk").SelectedIndex);
                 Assert.True(Pole<Timer>(f, "timer4").Enabled);
             }
