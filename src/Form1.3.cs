@@ -721,12 +721,12 @@ namespace TS11GST
                 // wait.
                 if (serialPort1.IsOpen)
                 {
-                    // All buffered bytes are copied into a fresh 256-byte array. Positions past
-                    // the received count stay zero, and the receiver always gets the full 256-byte
-                    // array.
-                    serialPort1.Read(ReceivedData, 0, serialPort1.BytesToRead);
-                    // Bytes that arrived after the Read are dropped, so the next event starts from
-                    // an empty buffer.
+                    // Buffered bytes, at most 256, are copied into a fresh 256-byte array.
+                    // Positions past the received count stay zero, and the receiver always gets
+                    // the full 256-byte array.
+                    serialPort1.Read(ReceivedData, 0, Math.Min(serialPort1.BytesToRead, ReceivedData.Length));
+                    // Bytes left past the 256 and bytes that arrived after the Read are dropped, so
+                    // the next event starts from an empty buffer.
                     serialPort1.DiscardInBuffer();
                     ZpetneVolaniZpracuj(ReceivedData, true);
                 }
@@ -740,9 +740,9 @@ namespace TS11GST
             if (this.label53.InvokeRequired)
             {
                 ZpetneVolani d = new ZpetneVolani(ZpetneVolaniZpracuj);
-                // Invoke is synchronous. The serial worker thread waits here until the received
-                // data has been processed on the UI thread.
-                this.Invoke(d, new object[] { text, dioda });
+                // BeginInvoke does not wait for the UI thread, so closing the port there, which
+                // waits for this thread, cannot deadlock.
+                this.BeginInvoke(d, new object[] { text, dioda });
             }
             else
             {

@@ -1,6 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static TS11GST.Tests.Pomoc;
@@ -44,6 +45,16 @@ namespace TS11GST.Tests
                 Assert.Equal("13.05", Pole<Label>(f, "verzeFW").Text);
                 Assert.False(f.BezdratovaVerze);
                 Assert.Equal("TS11 GST", f.Text);
+
+                // From the port's thread the reply is handed on without waiting for the UI thread,
+                // which may be closing the port and waiting for that thread.
+                byte[] data = new byte[256];
+                new byte[] { 0xFF, 7, 0, 0, 1, 3, 0, 6 }.CopyTo(data, 0);
+                Thread vlakno = new Thread(() => Volej(f, "ZpetneVolaniZpracuj", data, true)) { IsBackground = true };
+                vlakno.Start();
+                Assert.True(vlakno.Join(5000));
+                Application.DoEvents();
+                Assert.Equal("13.06", Pole<Label>(f, "verzeFW").Text);
             }
         }
 
