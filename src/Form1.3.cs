@@ -284,7 +284,7 @@ namespace TS11GST
 
             label95.Enabled = radioButton23.Enabled  || radioButton24.Enabled ;
             label96.Enabled = !(!radioButton18.Enabled && !radioButton17.Enabled) || radioButton15.Enabled;
-            label109.Enabled = !(!radioButton42.Enabled && !radioButton43.Enabled) || radioButton4.Enabled; 
+            label109.Enabled = !(!radioButton42.Enabled && !radioButton43.Enabled) || radioButton44.Enabled; 
      
         }
 

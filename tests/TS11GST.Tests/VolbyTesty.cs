@@ -59,6 +59,7 @@ namespace TS11GST.Tests
             using (Form1 f = Otevri())
             {
                 R(f, 8).Checked = true;
+                Assert.True(Pole<Label>(f, "label109").Enabled);
                 Assert.True(R(f, 3).Checked);
                 Assert.False(R(f, 10).Enabled);
                 Assert.True(R(f, 38).Enabled);
@@ -70,6 +71,9 @@ namespace TS11GST.Tests
                 Assert.False(R(f, 38).Enabled);
                 Assert.True(R(f, 17).Enabled);
                 Assert.True(Pole<NumericUpDown>(f, "konstTE1").Enabled);
+
+                R(f, 7).Checked = true;
+                Assert.False(Pole<Label>(f, "label109").Enabled);
             }
         }
 
