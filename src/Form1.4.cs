@@ -33,7 +33,7 @@ namespace TS11GST
 					// The high bit of the first version byte flags the wireless variant. It is
 					// removed before the version is shown. Example: bytes 0x81, 3, 0, 2 show
 					// "13.02" and set BezdratovaVerze.
-					if (text[4] > 128)
+					if (text[4] >= 128)
 					{
 						text[4] -= (byte) 128;
 						BezdratovaVerze = true;
@@ -121,7 +121,7 @@ namespace TS11GST
                     else if (text[1] == 0x07)
                     {
                         //prisla odpoved na dotaz na FW
-						if (text[4] > 128)
+						if (text[4] >= 128)
 						{
 							text[4] -= (byte)128;
 							BezdratovaVerze = true;
@@ -709,11 +709,12 @@ namespace TS11GST
                 }
                 else
                 {
-                    // Both queues are resumed, and each one sends only if it has pending work.
+                    // The write queue is resumed first, and the read queue only if no write went
+                    // out. A frame sent restarts timer1, and then no timeout is reported below.
                     if (PokracovatPriChybe || Poslano == "CONF")
                     {
 						PosliData();
-						PosliZadost();
+						if (!timer1.Enabled) PosliZadost();
                     }
                     if (Poslano == "TC1")
                     {
@@ -727,7 +728,7 @@ namespace TS11GST
                         PosliData();
 						PosliZadost();
                     }
-                    else
+                    else if (!timer1.Enabled)
                     {
 						VypniTlacitka(false);
                         if (Poslano == "RESET")
@@ -779,7 +780,7 @@ namespace TS11GST
             if (konstPort.Items.Count > 0)
             {
                 PoradiPortu = 0;
-                konstPort.Text = konstPort.Items[PoradiPortu].ToString();
+                konstPort.Text = konstPort.Items[PoradiPortu++].ToString();
                 OtevriPort();
                 HledaniPortu = true;
                 Konstanty[0].Zmena = false; //neposilat nic jineho
