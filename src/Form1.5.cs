@@ -51,10 +51,15 @@ namespace TS11GST
 
             radek = ev.MarginBounds.Top;
             float zleva = ev.MarginBounds.Left;
-            // The settings body is printed only on the first page of a run.
-            if (this.tiskHlavicky) {
+            // Each page counts the body rows from the first, and TiskniRadek skips those printed
+            // on an earlier page. A run starts with none printed.
+            cisloRadku = 0;
+            if (this.tiskHlavicky) vytistenoRadku = 0;
+            // The settings body is printed on the first page of a run, and on the next pages while
+            // rows of it are left.
+            if (this.tiskHlavicky || vytistenoRadku > 0) {
                 // The flag is cleared at once so that a continuation page requested below prints
-                // only the signature and contact footer, not the whole body again.
+                // only the rows not printed yet, or only the signature and contact footer.
                 this.tiskHlavicky = false;
 
                 //hlavička
@@ -65,7 +70,9 @@ namespace TS11GST
                       100, 
                       62);
                 // The title uses 20 pt Arial. printFont is a field, so this font also sets the
-                // line height that TiskniRadek uses for the next row.
+                // line height that TiskniRadek uses for the next row. The font it replaces is
+                // released.
+                if (printFont != null) printFont.Dispose();
                 printFont = new Font("Arial", 20);
                 tiskni1 = Prejmenuj(Form1.LocRM.GetString("msg043"));
                 tiskni2 = "";
@@ -76,6 +83,7 @@ namespace TS11GST
 
                 // Every later row and the footer use 10 pt Arial. A footer-only second page relies
                 // on printFont still holding this font from the first page.
+                printFont.Dispose();
                 printFont = new Font("Arial", 10);
                 tiskni1 = label53.Text;
                 tiskni2 = serialPort1.PortName;
@@ -426,8 +434,9 @@ namespace TS11GST
                 tiskni1 = label81.Text;                        //Telefon pro Service
                 tiskni2 = "";
                 TiskniRadek(tiskni1, tiskni2, posun, ev);
-                if ((tiskni1 + tiskni2).Trim() != "") TiskniRadek(tiskni1, tiskni2, posun, ev);
 
+                // Once every row is out, a further page prints only the footer.
+                if (vytistenoRadku == cisloRadku) vytistenoRadku = 0;
 
             }
 
@@ -436,12 +445,12 @@ namespace TS11GST
             // the signature dots, 3 after the signature captions, then 1 after the rule and 1
             // after each of the three contact rows. With a 16-unit line, that is 224 units.
             float vyskaTiskRadky = 14 * printFont.GetHeight(ev.Graphics);
-            // If the body has already passed the point where the footer would start, the footer is
-            // moved to a new page.
+            // If the body has already passed the point where the footer would start, or rows of it
+            // are left, the footer is moved to a new page.
             if (radek + vyskaTiskRadky >= ev.MarginBounds.Bottom)
             {
-                // Any non-null value here requests a further page. The next call skips the body
-                // because tiskHlavicky is already cleared.
+                // Any non-null value here requests a further page. The next call goes on with the
+                // body rows left, or prints only the footer.
                 servisniFirma =".";
             }
             else
@@ -469,7 +478,7 @@ namespace TS11GST
                 radek += 3*printFont.GetHeight(ev.Graphics);
 
 
-                ev.Graphics.DrawLine(new Pen(Color.Black), zleva, radek, ev.MarginBounds.Right, radek);
+                ev.Graphics.DrawLine(Pens.Black, zleva, radek, ev.MarginBounds.Right, radek);
                 radek += printFont.GetHeight(ev.Graphics);
                 float zleva1 = zleva;
                 // The contact columns sit at 0.9/3 and 0.9·2/3 of the right-margin coordinate past
@@ -522,6 +531,12 @@ namespace TS11GST
         // return: true - prostor na radek je mensi nez okraj
         private bool TiskniRadek(String tiskni1, String tiskni2, float posun, System.Drawing.Printing.PrintPageEventArgs ev)
         {
+            // A row printed on an earlier page of the run is skipped. A row that does not fit
+            // above the bottom margin is left for the next page, and so is every row after it.
+            int cislo = cisloRadku++;
+            if (cislo < vytistenoRadku) return false;
+            if (cislo > vytistenoRadku || radek + printFont.GetHeight(ev.Graphics) > ev.MarginBounds.Bottom) return true;
+            vytistenoRadku++;
             float zleva = ev.MarginBounds.Left;
             // The label is drawn at the left margin and the value at left + posun, both on the
             // current row. The row then advances by one height of the current printFont.
@@ -531,8 +546,8 @@ namespace TS11GST
                   Brushes.Black, zleva + posun, radek, new StringFormat());
             radek += printFont.GetHeight(ev.Graphics);
             // This is true once the row just drawn has moved past the bottom margin by at least
-            // one further line height. With Bottom = 1000 and a 16-unit line, radek must reach
-            // 1016.
+            // one further line height. A row is drawn only when it ends within the margin, so for
+            // a drawn row this is false.
             return (radek >= ev.MarginBounds.Bottom + printFont.GetHeight(ev.Graphics));
         }
 

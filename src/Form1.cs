@@ -368,6 +368,12 @@ namespace TS11GST
         /// the start.
         /// </summary>
         bool tiskHlavicky = true;
+        /// <summary>
+        /// Body rows of the current print run already printed, and the body row TiskniRadek is at
+        /// on the page being printed.
+        /// </summary>
+        int vytistenoRadku;
+        int cisloRadku;
 
 
         /// <summary>

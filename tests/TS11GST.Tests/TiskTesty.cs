@@ -48,13 +48,26 @@ namespace TS11GST.Tests
         public void DlouheTeloPosunePatickuNaDalsiStranku()
         {
             using (Form1 f = Otevri())
+            using (Bitmap b = new Bitmap(600, 700))
+            {
+                Assert.True(Stranka(f, b, 600).HasMorePages);
+                Assert.True(Kresleno(b, 50, 200));
+
+                Assert.False(Stranka(f, b, 600).HasMorePages);
+                Assert.False(Kresleno(b, 50, 150));
+                Assert.True(Kresleno(b, 450, 650));
+            }
+            // A body longer than the page stops at the bottom margin and goes on at the top of the
+            // next page, above the footer.
+            using (Form1 f = Otevri())
             using (Bitmap b = new Bitmap(600, 500))
             {
                 Assert.True(Stranka(f, b, 400).HasMorePages);
                 Assert.True(Kresleno(b, 50, 200));
+                Assert.False(Kresleno(b, 452, 500));
 
                 Assert.False(Stranka(f, b, 400).HasMorePages);
-                Assert.False(Kresleno(b, 50, 150));
+                Assert.True(Kresleno(b, 50, 100));
                 Assert.True(Kresleno(b, 250, 450));
             }
         }
