@@ -106,7 +106,6 @@ namespace TS11GST
                 {
                     // The register checks below run before the length check for 0x07. A FW reply
                     // whose bytes 2-3 form 285 or 290-293 is therefore not treated as a FW reply.
-                    int delka = text[1];
                     int cislo = System.Convert.ToInt16(text[2]) * 256 + System.Convert.ToInt16(text[3]);
                     // These replies and 285 are dropped without stopping timer1 or requesting
                     // more. The exchange then resumes only through the timeout in timer1_Tick.
@@ -228,8 +227,6 @@ namespace TS11GST
                                         break;
                                 }
 
-                                int i = VratCisloKonstanty("GC001");
-
                                 KonstantyNaForm();
 
                                 Konstanty[id].Nactena = true;
@@ -307,7 +304,6 @@ namespace TS11GST
 
         private void OdeslatVse()
         {
-            int i = VratCisloKonstanty("GC001");
             PoradiPosilaneKonstanty = 0;
             PocetPosilanychKonstant = PocetKonstant;
             OtevriPort();
@@ -363,7 +359,6 @@ namespace TS11GST
                 MessageBox.Show(LocRM.GetString("msg002"));
             else
             {
-                int i = VratCisloKonstanty("GC001");
                 for (int j = 0; j < PocetKonstant; j++)
                 {
                     if (Konstanty[j] != null)
@@ -909,9 +904,7 @@ namespace TS11GST
 
 		private void resetJednotkyGST2ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			DialogResult dialogResult = DialogResult.None;
-
-			dialogResult = MessageBox.Show(Prejmenuj(LocRM.GetString("msg040")), LocRM.GetString("msg041"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+			DialogResult dialogResult = MessageBox.Show(Prejmenuj(LocRM.GetString("msg040")), LocRM.GetString("msg041"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 
 			if (dialogResult == DialogResult.Yes){
 				OtevriPort();

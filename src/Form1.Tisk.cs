@@ -49,7 +49,6 @@ namespace TS11GST
             // to fit within that width.
             float posun = 300;
 
-            radek = ev.MarginBounds.Top;
             float zleva = ev.MarginBounds.Left;
             // Each page counts the body rows from the first, and TiskniRadek skips those printed
             // on an earlier page. A run starts with none printed.

@@ -666,10 +666,9 @@ namespace TS11GST
 
         private bool ftinit()
         {
-            bool vr = false;
             // The device-specific description is tried first. The generic FT232R description is
             // used only when no device with that name opens.
-            vr = najdiFTDI("QUAMEMEX_GST2");
+            bool vr = najdiFTDI("QUAMEMEX_GST2");
             if (vr == false)
             {
                 vr = najdiFTDI("FT232R USB UART");
@@ -679,9 +678,8 @@ namespace TS11GST
         
         private bool najdiFTDI(string nazev)
         {
-            FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
             bool vr = false;
-            ftStatus = myFtdiDevice.OpenByDescription(nazev);
+            FTDI.FT_STATUS ftStatus = myFtdiDevice.OpenByDescription(nazev);
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
                 uint ftdiDriverVersion = 0;
@@ -700,7 +698,6 @@ namespace TS11GST
                     myFtdiDevice.GetCOMPort(out nazevPortuFTDI);
                 }
             }
-            else vr = false;
             // The device is closed on every path, both success and failure. The COM port it maps
             // to can then be opened through SerialPort. nazevPortuFTDI is written only on success,
             // so after a failed search it keeps any earlier value.
