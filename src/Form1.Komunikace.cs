@@ -35,7 +35,7 @@ namespace TS11GST
 					// "13.02" and set BezdratovaVerze.
 					if (text[4] >= 128)
 					{
-						text[4] -= (byte) 128;
+						text[4] -= 128;
 						BezdratovaVerze = true;
 					}
 					else
@@ -106,7 +106,7 @@ namespace TS11GST
                 {
                     // The register checks below run before the length check for 0x07. A FW reply
                     // whose bytes 2-3 form 285 or 290-293 is therefore not treated as a FW reply.
-                    int cislo = System.Convert.ToInt16(text[2]) * 256 + System.Convert.ToInt16(text[3]);
+                    int cislo = text[2] * 256 + text[3];
                     // These replies and 285 are dropped without stopping timer1 or requesting
                     // more. The exchange then resumes only through the timeout in timer1_Tick.
                     if (cislo >= 290 && cislo <= 293)
@@ -122,7 +122,7 @@ namespace TS11GST
                         //prisla odpoved na dotaz na FW
 						if (text[4] >= 128)
 						{
-							text[4] -= (byte)128;
+							text[4] -= 128;
 							BezdratovaVerze = true;
 						}
 						else
@@ -155,7 +155,7 @@ namespace TS11GST
                     else
                     {
                         int cislo2 = -1;
-                        try { cislo2 = System.Convert.ToInt16(text[2]) * 256 + System.Convert.ToInt16(text[3]); }
+                        try { cislo2 = text[2] * 256 + text[3]; }
                         catch (Exception) { }
                         if (cislo2 != -1)
                         {
@@ -167,7 +167,7 @@ namespace TS11GST
                                 // Byte 1 counts the two address bytes plus the length byte itself,
                                 // so the payload is text[1] - 3 bytes from index 4. This mirrors
                                 // the konec + 3 that PosliData and PosliZadost put into byte 1.
-                                int delkaKonstanty = System.Convert.ToInt16(text[1]) - 3;
+                                int delkaKonstanty = text[1] - 3;
                                 string typ = Konstanty[id].Typ.Substring(0, 4);
                                 Konstanty[id].Hodnota = "";
                                 int offset = 0;
@@ -178,13 +178,13 @@ namespace TS11GST
                                         // bytes 0, 4, 2 read back as "042".
                                         for (; offset < delkaKonstanty; offset++)
                                         {
-                                            Konstanty[id].Hodnota = Konstanty[id].Hodnota + System.Convert.ToString(System.Convert.ToInt16(text[4 + offset]));
+                                            Konstanty[id].Hodnota = Konstanty[id].Hodnota + System.Convert.ToString(text[4 + offset]);
                                         }
                                         break;
                                     case "DES ":
                                         if (text[4] != 0x20 && text[5] != 0x20)
                                         {
-                                            int celek = System.Convert.ToInt16(text[4]);
+                                            int celek = text[4];
 											if (celek >= 128)
 											{
 												Konstanty[id].Hodnota = Konstanty[id].Hodnota + "-";
@@ -196,13 +196,13 @@ namespace TS11GST
                                             // Example: bytes 130 and 5 read back as "-2,50". If
                                             // either byte is a space (0x20), the value stays
                                             // empty.
-                                            Konstanty[id].Hodnota = Konstanty[id].Hodnota + System.Convert.ToString(System.Convert.ToInt16(text[5]) * 10);
+                                            Konstanty[id].Hodnota = Konstanty[id].Hodnota + System.Convert.ToString(text[5] * 10);
                                         }
                                         break;
                                     case "CAS ":
                                         // Time is held as seconds. Example: bytes 1, 30, 15 give
                                         // 5415.
-                                        Konstanty[id].Hodnota = System.Convert.ToString(System.Convert.ToInt64(text[4]) * 3600 + System.Convert.ToInt64(text[5]) * 60 + System.Convert.ToInt64(text[6]));
+                                        Konstanty[id].Hodnota = System.Convert.ToString(text[4] * 3600 + text[5] * 60 + text[6]);
                                         break;
                                     case "CHAR":
                                         for (; offset < delkaKonstanty; offset++)
@@ -213,7 +213,7 @@ namespace TS11GST
                                     case "TEL ":
                                         for (; offset < delkaKonstanty; offset++)
                                         {
-                                            int c = System.Convert.ToInt16(text[4 + offset]);
+                                            int c = text[4 + offset];
                                             // Any byte of 10 or more, including the 0x20 padding,
                                             // reads back as a space. This keeps the field length
                                             // equal to the payload length.
@@ -240,7 +240,7 @@ namespace TS11GST
                     }
                 }
             }
-            else if (System.Convert.ToInt16(System.Convert.ToChar(text[1])) * 256 + System.Convert.ToInt16((System.Convert.ToInt16(text[2]))) == 285)
+            else if (text[1] * 256 + text[2] == 285)
             {
                 //prisla odpoved na dotaz na sériové číslo
             }
@@ -248,7 +248,7 @@ namespace TS11GST
             {
                 // A frame that does not start with 0xFF is taken as a write acknowledgement. Here
                 // the constant number sits in bytes 1-2, one byte earlier than in 0xFF frames.
-                try { id = VratCisloKonstanty(System.Convert.ToInt16(System.Convert.ToChar(text[1])) * 256 + System.Convert.ToInt16((System.Convert.ToInt16(text[2])))); }
+                try { id = VratCisloKonstanty(text[1] * 256 + text[2]); }
                 catch (Exception) { }
                 if (id >= 0)
                 {
@@ -278,12 +278,12 @@ namespace TS11GST
             if (serialPort1.IsOpen)
             {
                 byte[] bytex = new byte[100];
-                bytex[0] = System.Convert.ToByte(0xFF);
+                bytex[0] = 0xFF;
                 // Same header layout as a read request from PosliZadost: 0x89 carries the request
                 // bit 128, and bytes 2-3 address the register.
-                bytex[1] = System.Convert.ToByte(0x89);
-                bytex[2] = System.Convert.ToByte(0x01);
-                bytex[3] = System.Convert.ToByte(0x1B);
+                bytex[1] = 0x89;
+                bytex[2] = 0x01;
+                bytex[3] = 0x1B;
                 tslKomunikace.Text = LocRM.GetString("msg026");
                 PosliNaPort(bytex, 4);
             }
@@ -494,7 +494,7 @@ namespace TS11GST
                         default:
                             break;
                     }
-                    bytex[0] = System.Convert.ToByte(0xFF);
+                    bytex[0] = 0xFF;
                     // Byte 1 is the frame length after itself: header bytes 2-3 plus the payload,
                     // i.e. konec + 3. Example: an INT 2 value leaves offset at 6, so byte 1 is 5
                     // and 6 bytes go out.
@@ -527,10 +527,10 @@ namespace TS11GST
                 // again for the next.
                 if (PoslatZadostFW)
                 {
-                    bytex[0] = System.Convert.ToByte(0xFF);
-                    bytex[1] = System.Convert.ToByte(0xC1);
-                    bytex[2] = System.Convert.ToByte(0);
-                    bytex[3] = System.Convert.ToByte(0);
+                    bytex[0] = 0xFF;
+                    bytex[1] = 0xC1;
+                    bytex[2] = 0;
+                    bytex[3] = 0;
                     Poslano = ("FW");
                     tslKomunikace.Text = LocRM.GetString("msg034") + " " + Poslano + " " + LocRM.GetString("msg034DE");
                     PosliNaPort(bytex, 4);
@@ -539,10 +539,10 @@ namespace TS11GST
                 }
                 else if (PoslatDotazNakonfigurovana)
                 {
-                    bytex[0] = System.Convert.ToByte(0xFF);
-                    bytex[1] = System.Convert.ToByte(0xC6);
-                    bytex[2] = System.Convert.ToByte(0);
-                    bytex[3] = System.Convert.ToByte(0);
+                    bytex[0] = 0xFF;
+                    bytex[1] = 0xC6;
+                    bytex[2] = 0;
+                    bytex[3] = 0;
                     Poslano = ("CONF");
                     tslKomunikace.Text = LocRM.GetString("msg034") + " " + Poslano + " " + LocRM.GetString("msg034DE");
 					// The flag is cleared before sending, so the query is asked only once per
@@ -592,7 +592,7 @@ namespace TS11GST
                                 break;
                         }
 
-                        bytex[0] = System.Convert.ToByte(0xFF);
+                        bytex[0] = 0xFF;
                         // A read request carries no payload: bit 128 marks it as a request and the
                         // low part is the length the reply will have (konec + 3). Example: TEL 13
                         // gives 13 + 3 + 128 = 144. Only the 4 header bytes are sent, since offset
@@ -913,12 +913,12 @@ namespace TS11GST
 				else
 				{
 					byte[] bytex = new byte[100];
-					bytex[0] = System.Convert.ToByte(0xFF);
+					bytex[0] = 0xFF;
 					// An error reply (byte 1 = 3) to this frame is not reported, because the error
 					// branch is skipped while Poslano is "RESET".
-					bytex[1] = System.Convert.ToByte(0xC2);
-					bytex[2] = System.Convert.ToByte(0);
-					bytex[3] = System.Convert.ToByte(0);
+					bytex[1] = 0xC2;
+					bytex[2] = 0;
+					bytex[3] = 0;
 					Poslano = ("RESET");
 					tslKomunikace.Text = LocRM.GetString("msg042") + " " + Poslano;
 					PosliNaPort(bytex, 4);
