@@ -48,7 +48,7 @@ namespace TS11GST
             if (JePrvniSpusteni)
             {
                 //pokud jeste neexistoval set soubor, predpoklada se ze jde o prvni spusteni a tak se ma nastavit jazyk
-                VyberJazyk V = new TS11GST.VyberJazyk();
+                VyberJazyk V = new VyberJazyk();
                 V.ShowDialog();
                 string jazyk = V.jaz;
                 // Inicializace is still false here, so this write is kept. JAZ is set before

@@ -37,7 +37,7 @@ namespace TS11GST
             }
         }
 
-        private void tiskNastaveni_PrintPage(System.Object sender, PrintPageEventArgs ev)
+        private void tiskNastaveni_PrintPage(object sender, PrintPageEventArgs ev)
         {
             // radek is a field shared with TiskniRadek, which advances it. Each page, including a
             // footer-only continuation page, starts at the top margin.
@@ -63,7 +63,7 @@ namespace TS11GST
 
                 //hlavička
                 ev.Graphics.DrawImage(
-                      TS11GST.Properties.Resources.eob_cb1,
+                      Properties.Resources.eob_cb1,
                       ev.MarginBounds.Right - 100, 
                       ev.MarginBounds.Top, 
                       100, 
@@ -73,7 +73,7 @@ namespace TS11GST
                 // released.
                 if (printFont != null) printFont.Dispose();
                 printFont = new Font("Arial", 20);
-                tiskni1 = Prejmenuj(Form1.LocRM.GetString("msg043"));
+                tiskni1 = Prejmenuj(LocRM.GetString("msg043"));
                 tiskni2 = "";
                 TiskniRadek(tiskni1, tiskni2, posun, ev);
 
@@ -99,8 +99,8 @@ namespace TS11GST
                 {
                     tiskni1 = label52.Text + " " + cbNapajeni.Text;                      //Polarita napájení
                     // The checkbox state is printed as the localized yes or no string.
-                    if (this.cbNapajeni.Checked) tiskni2 = Form1.LocRM.GetString("msgANO");                     
-                    else tiskni2 = Form1.LocRM.GetString("msgNE");
+                    if (this.cbNapajeni.Checked) tiskni2 = LocRM.GetString("msgANO");                     
+                    else tiskni2 = LocRM.GetString("msgNE");
                     TiskniRadek(tiskni1, tiskni2, posun, ev);
                   }
 
@@ -457,7 +457,7 @@ namespace TS11GST
                 // The footer is anchored so that its last line ends exactly at the bottom margin,
                 // whatever the length of the body above it.
                 radek = ev.MarginBounds.Bottom - vyskaTiskRadky;
-                ev.Graphics.DrawString(TS11GST.Form1.LocRM.GetString("msg044") + "............................ v .....................................", printFont,
+                ev.Graphics.DrawString(LocRM.GetString("msg044") + "............................ v .....................................", printFont,
                    Brushes.Black, zleva + 10, radek, new StringFormat());
 
                 radek += (6 * printFont.GetHeight(ev.Graphics));
@@ -468,9 +468,9 @@ namespace TS11GST
                 ev.Graphics.DrawString(".......................................................", printFont,
                       Brushes.Black, zleva + 20 + ev.MarginBounds.Right / 2, radek, new StringFormat());
                 radek += printFont.GetHeight(ev.Graphics);
-                ev.Graphics.DrawString("              " + TS11GST.Form1.LocRM.GetString("msg045"), printFont,
+                ev.Graphics.DrawString("              " + LocRM.GetString("msg045"), printFont,
                       Brushes.Black, zleva + 20, radek, new StringFormat());
-                ev.Graphics.DrawString("              " + TS11GST.Form1.LocRM.GetString("msg046"), printFont,
+                ev.Graphics.DrawString("              " + LocRM.GetString("msg046"), printFont,
                       Brushes.Black, zleva + 20 + ev.MarginBounds.Right / 2, radek, new StringFormat());
                 // The three-line gap separates the signature captions from the rule and the
                 // contact block.
@@ -528,7 +528,7 @@ namespace TS11GST
         }
 
         // return: true - prostor na radek je mensi nez okraj
-        private bool TiskniRadek(String tiskni1, String tiskni2, float posun, System.Drawing.Printing.PrintPageEventArgs ev)
+        private bool TiskniRadek(String tiskni1, String tiskni2, float posun, PrintPageEventArgs ev)
         {
             // A row printed on an earlier page of the run is skipped. A row that does not fit
             // above the bottom margin is left for the next page, and so is every row after it.
