@@ -854,12 +854,12 @@ namespace TS11GST
             DialogResult dialogResult = fbVyberAdresar.ShowDialog();
             if (dialogResult == DialogResult.OK)
             {
-                string cestaOdkud = fbVyberAdresar.SelectedPath;
-                if (cestaOdkud.Length > 0)
+                string cestaKam = fbVyberAdresar.SelectedPath;
+                if (cestaKam.Length > 0)
                 {
-                    if (!Directory.Exists(cestaOdkud))
-                        Directory.CreateDirectory(cestaOdkud);
-                    File.Copy(CestaNastaveni + Prejmenuj("GST2.set"), cestaOdkud + Prejmenuj("/GST2.set"), true);
+                    if (!Directory.Exists(cestaKam))
+                        Directory.CreateDirectory(cestaKam);
+                    File.Copy(CestaNastaveni + Prejmenuj("GST2.set"), cestaKam + Prejmenuj("/GST2.set"), true);
                 }
             }
         }

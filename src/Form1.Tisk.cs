@@ -439,7 +439,7 @@ namespace TS11GST
 
             }
 
-            String servisniFirma = null;
+            String dalsiStrana = null;
             // The footer needs exactly 14 line heights: 6 after the place and date line, 1 under
             // the signature dots, 3 after the signature captions, then 1 after the rule and 1
             // after each of the three contact rows. With a 16-unit line, that is 224 units.
@@ -450,7 +450,7 @@ namespace TS11GST
             {
                 // Any non-null value here requests a further page. The next call goes on with the
                 // body rows left, or prints only the footer.
-                servisniFirma =".";
+                dalsiStrana =".";
             }
             else
             {
@@ -512,12 +512,12 @@ namespace TS11GST
                 ev.Graphics.DrawString("http://www.vendor.example", printFont,
                       Brushes.Black, zleva3, radek, new StringFormat());
                 radek += printFont.GetHeight(ev.Graphics);
-                servisniFirma = null;
+                dalsiStrana = null;
             }
 
             // The footer-only page is requested only when the footer was deferred. Otherwise the
             // job ends here.
-            if (servisniFirma !=null) ev.HasMorePages = true;
+            if (dalsiStrana !=null) ev.HasMorePages = true;
             else
             {
                 ev.HasMorePages = false;
